@@ -141,6 +141,7 @@ namespace ProsperityPower.Tests
         {
             foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
                 form.Dispose();
+            Form.Dispose();
         }
     }
 }
