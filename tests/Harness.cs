@@ -57,6 +57,14 @@ namespace ProsperityPower.Tests
         public Harness Start(Type formType, string setting = TwoChecked)
         {
             LayOut(setting);
+            return Open(formType);
+        }
+
+        /// <summary>
+        /// Starts the form on the data already beside the exe, as a second start of the program.
+        /// </summary>
+        public Harness Open(Type formType)
+        {
             Form = (Form)Activator.CreateInstance(formType);
             Form.Show();
             Pump();
