@@ -59,7 +59,8 @@ namespace ProsperityPower.Tests
                 h.Get<TrackBar>("opacitySlider").Value = 60;
                 h.Get<CheckBox>("chkStartUp").Checked = true;
                 h.Call("btnStart_Click");
-                Harness.Pump(1000);
+                for (int wait = 0; wait < 50 && h.Form.Visible; wait++)
+                    Harness.Pump(100);
 
                 Timer interval = h.Get<Timer>("MessageDurationTimer");
                 Assert.True(interval.Enabled);
