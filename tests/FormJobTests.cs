@@ -15,7 +15,7 @@ namespace ProsperityPower.Tests
             return Path.Combine(Harness.FilesDir, "Alpha", list + ".txt");
         }
 
-        static string BetaOne = Path.Combine(Harness.FilesDir, "Beta", "BetaOne.txt");
+        static readonly string BetaOne = Path.Combine(Harness.FilesDir, "Beta", "BetaOne.txt");
 
         [Theory, MemberData(nameof(Harness.Forms), MemberType = typeof(Harness))]
         public void DeleteRemovesTheCheckedListsAfterYes(Type formType)
