@@ -32,15 +32,16 @@ namespace ProsperityPower.Tests
         }
 
         [Theory, MemberData(nameof(Harness.Forms), MemberType = typeof(Harness))]
-        public void StartWithAZeroShowsAMessageAndStartsNothing(Type formType)
+        public void StartWithAZeroOrAnEmptyBoxShowsAMessageAndStartsNothing(Type formType)
         {
             using (Harness h = new Harness().Start(formType))
             {
                 foreach (string box in new[] { "txtDisplayDuration", "txtDisplayInterval" })
+                foreach (string value in new[] { "0", "" })
                 {
                     h.Get<TextBox>("txtDisplayDuration").Text = "100";
                     h.Get<TextBox>("txtDisplayInterval").Text = "5";
-                    h.Get<TextBox>(box).Text = "0";
+                    h.Get<TextBox>(box).Text = value;
                     Assert.NotEmpty(Harness.Answering(DialogResult.OK, () => h.Call("btnStart_Click")));
                     Assert.False(h.Get<Timer>("MessageDurationTimer").Enabled);
                     Assert.True(h.Form.Visible);

@@ -629,7 +629,7 @@ namespace NordeFen.ProsperityPower.French
             try
             {
                 // Zero is rejected because a Timer interval of 0 throws. Convert.ToInt32 of empty
-                // text also throws, and the catch below ignores it, so Start then does nothing.
+                // text also throws, and the catch below shows its message.
                 if (Convert.ToInt32(txtDisplayDuration.Text) == 0)
                 {
                     MessageBox.Show("Durée d'affichage ne peut pas être 0");
@@ -667,8 +667,9 @@ namespace NordeFen.ProsperityPower.French
                     RemoveProgramFromStartUp();
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion end program

@@ -512,7 +512,7 @@ namespace NordeFen.ProsperityPower.Portuguese
 
         /// <summary>
         /// Both fields accept only digits via KeyPress, but an empty field makes Convert.ToInt32
-        /// throw; the catch swallows that, so Start silently does nothing. Zero is rejected
+        /// throw; the catch shows that error's message. Zero is rejected
         /// explicitly because a zero timer interval is not allowed.
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
@@ -556,6 +556,7 @@ namespace NordeFen.ProsperityPower.Portuguese
             }
             catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
         #endregion

@@ -232,8 +232,8 @@ namespace NordeFen.ProsperityPower
         }
 
         /// <summary>
-        /// An empty or non-numeric box makes Convert.ToInt32 throw. The catch below swallows it, so
-        /// Start then does nothing.
+        /// An empty or non-numeric box makes Convert.ToInt32 throw. The catch below shows its
+        /// message.
         /// </summary>
         private void btnStart_Click(object sender, EventArgs e)
         {
@@ -279,9 +279,9 @@ namespace NordeFen.ProsperityPower
 
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
-
+                MessageBox.Show(ex.Message);
             }
         }
 

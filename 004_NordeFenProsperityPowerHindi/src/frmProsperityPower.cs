@@ -649,8 +649,9 @@ namespace NordeFen.ProsperityPower.Hindi
                 }
 
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                MessageBox.Show(ex.Message);
             }
         }
 
