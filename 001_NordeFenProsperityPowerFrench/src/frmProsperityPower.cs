@@ -26,12 +26,12 @@ namespace NordeFen.ProsperityPower.French
         //language class
         public void SetCultureInfo()
         {
-            string CultureInfo = "fr-FR";
+            string cultureName = "fr-FR";
             foreach (Control ctr in this.Controls)
             {
                 ComponentResourceManager res =
                     new ComponentResourceManager(typeof(frmProsperityPower));
-                res.ApplyResources(ctr, ctr.Name, new System.Globalization.CultureInfo(CultureInfo));
+                res.ApplyResources(ctr, ctr.Name, new System.Globalization.CultureInfo(cultureName));
             }
         }
         //load main form
@@ -65,7 +65,6 @@ namespace NordeFen.ProsperityPower.French
         public void RemoveProgramFromStartUp()
         {
             string appName = Application.ProductName;
-            string AppPath = Application.ExecutablePath;
             RegistryKey Key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
             Key.DeleteValue(appName, false);
             Key.Close();
@@ -95,20 +94,20 @@ namespace NordeFen.ProsperityPower.French
             // extension.
             foreach (var folder in folders.OrderByDescending(C => C.Name))
             {
-                var SubObj = new TreeNode(folder.Name);
-                var filess = folder.GetFiles("*.txt");
-                foreach (var fileNode in filess)
+                var folderNode = new TreeNode(folder.Name);
+                var files = folder.GetFiles("*.txt");
+                foreach (var file in files)
                 {
-                    var SubobjFile = new TreeNode(fileNode.Name.Replace(".txt", string.Empty));
+                    var fileNode = new TreeNode(file.Name.Replace(".txt", string.Empty));
                     // The PROGRAMMES key is the file name without ".txt". A file is pre-checked
                     // only when its saved value is exactly "1". A missing key or any other value
                     // leaves it unchecked.
-                    var setting = ini.GetSetting("PROGRAMMES", fileNode.Name.Replace(".txt", string.Empty));
+                    var setting = ini.GetSetting("PROGRAMMES", file.Name.Replace(".txt", string.Empty));
                     if (setting == "1")
-                        SubobjFile.Checked = true;
-                    SubObj.Nodes.Add(SubobjFile);
+                        fileNode.Checked = true;
+                    folderNode.Nodes.Add(fileNode);
                 }
-                rootNode.Nodes.Add(SubObj);
+                rootNode.Nodes.Add(folderNode);
             }
             //for font reading
             var faceName = ini.GetSetting("FONT", "FaceName");
@@ -116,7 +115,7 @@ namespace NordeFen.ProsperityPower.French
             var size = ini.GetSetting("FONT", "Size");
             var bold = ini.GetSetting("FONT", "Bold");
             var underLine = ini.GetSetting("FONT", "Underline");
-            var stikeout = ini.GetSetting("FONT", "StrikeOut");
+            var strikeout = ini.GetSetting("FONT", "StrikeOut");
             var Italic = ini.GetSetting("FONT", "Italic");
             //for opacity reading
             var opacity = ini.GetSetting("GENERAL", "Opacity");
@@ -133,7 +132,7 @@ namespace NordeFen.ProsperityPower.French
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Bold);
                 if (underLine == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Underline);
-                if (stikeout == "1")
+                if (strikeout == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Strikeout);
                 if (Italic == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Italic);
@@ -143,7 +142,7 @@ namespace NordeFen.ProsperityPower.French
             var interval = ini.GetSetting("GENERAL", "DisplayEvery");
             var displayFor = ini.GetSetting("GENERAL", "DisplayFor");
             // The two fields receive the raw INI text. A missing key leaves them empty or null,
-            // and btnStart_Click then fails in Convert.ToInt32 and swallows the error.
+            // and btnStart_Click then fails in Convert.ToInt32 and shows the error.
             txtDisplayInterval.Text = interval;
             txtDisplayDuration.Text = displayFor;
         }
@@ -160,7 +159,7 @@ namespace NordeFen.ProsperityPower.French
             foreach (TreeNode folder in rootNode.Nodes)
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                var filess = dirInfo.GetFiles("*.txt");
+                var files = dirInfo.GetFiles("*.txt");
                 foreach (TreeNode fileNode in folder.Nodes)
                 {
                     if (fileNode.Checked)
@@ -168,7 +167,7 @@ namespace NordeFen.ProsperityPower.French
                         // Each checked node is matched back to its file by name plus ".txt".
                         // First() throws if the file was removed from disk after the tree was
                         // built.
-                        var fullPath = filess.Where(f => f.Name == fileNode.Text + ".txt").First().FullName;
+                        var fullPath = files.Where(f => f.Name == fileNode.Text + ".txt").First().FullName;
                         // Encoding.Default reads the files in the system ANSI code page. Every
                         // line, empty ones included, becomes one message.
                         using (var stream = new StreamReader(fullPath, Encoding.Default))
@@ -244,7 +243,7 @@ namespace NordeFen.ProsperityPower.French
             foreach (TreeNode folder in rootNode.Nodes)
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                var filess = dirInfo.GetFiles("*.txt");
+                var files = dirInfo.GetFiles("*.txt");
                 foreach (TreeNode fileNode in folder.Nodes)
                 {
                     // Each file's checked state is written as "1" or "0", the format BindFiles
@@ -259,7 +258,7 @@ namespace NordeFen.ProsperityPower.French
                 ini.AddSetting("Font", "Italic", Convert.ToInt16(Common.messageFont.Italic).ToString());
                 ini.AddSetting("Font", "Underline", Convert.ToInt16(Common.messageFont.Underline).ToString());
                 ini.AddSetting("Font", "StrikeOut", Convert.ToInt16(Common.messageFont.Strikeout).ToString());
-                ini.AddSetting("Font", "FaceName", Common.messageFont.Name.ToString());
+                ini.AddSetting("Font", "FaceName", Common.messageFont.Name);
                 ini.AddSetting("Font", "Bold", Convert.ToInt16(Common.messageFont.Bold).ToString());
                 // Size is written with the current culture's decimal separator and read back with
                 // float.Parse under the same culture. For example, 12.5 is saved as "12,5" under a
@@ -309,7 +308,6 @@ namespace NordeFen.ProsperityPower.French
         /// <param name="e"></param>
         private void tvPrograms_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            var xNodes = e.Node.Nodes;
             if (e.Node.Checked)
             {
                 // Checking a node checks its whole subtree. The parent is then checked only if
@@ -374,7 +372,7 @@ namespace NordeFen.ProsperityPower.French
             foreach (TreeNode folder in rootNode.Nodes)
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                var filess = dirInfo.GetFiles("*.txt");
+                var files = dirInfo.GetFiles("*.txt");
                 foreach (TreeNode fileNode in folder.Nodes)
                 {
                     if (fileNode.Checked)
@@ -392,7 +390,7 @@ namespace NordeFen.ProsperityPower.French
                 foreach (TreeNode folder in rootNode.Nodes)
                 {
                     DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                    var filess = dirInfo.GetFiles("*.txt");
+                    var files = dirInfo.GetFiles("*.txt");
                     foreach (TreeNode fileNode in folder.Nodes)
                     {
                         if (fileNode.Checked)
@@ -423,7 +421,7 @@ namespace NordeFen.ProsperityPower.French
             foreach (TreeNode folder in rootNode.Nodes)
             {
                 DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                var filess = dirInfo.GetFiles("*.txt");
+                var files = dirInfo.GetFiles("*.txt");
                 foreach (TreeNode fileNode in folder.Nodes)
                 {
                     if (fileNode.Checked)
@@ -438,7 +436,7 @@ namespace NordeFen.ProsperityPower.French
                     foreach (TreeNode folder in rootNode.Nodes)
                     {
                         DirectoryInfo dirInfo = new DirectoryInfo(dir + "\\Files\\" + folder.Text);
-                        var filess = dirInfo.GetFiles("*.txt");
+                        var files = dirInfo.GetFiles("*.txt");
                         foreach (TreeNode fileNode in folder.Nodes)
                         {
                             if (fileNode.Checked)
@@ -589,17 +587,17 @@ namespace NordeFen.ProsperityPower.French
                 testform.Font = Common.messageFont;
             testform.lblMessage.Visible = true;
             testform.lblMessage.Text = Common.currentMessage;
-            int temp = Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
+            int freeWidth = Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
             // If the message is wider than the working area, it is pinned to the left edge.
             // Otherwise rnd.Next would throw on a negative upper bound. The vertical position
             // below has no such guard.
-            if (temp < 0)
+            if (freeWidth < 0)
                 horpos = 0;
             else
                 horpos = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width);
             verpos = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Height - testform.lblMessage.Height);
             // The slider's 0..100 maps to Form.Opacity 0.0..1.0. For example, 75 becomes 0.75.
-            testform.Opacity = ((double)opacitySlider.Value * 0.01);
+            testform.Opacity = opacitySlider.Value * 0.01;
             // An empty line from a message file still advances the message sequence, but it is
             // never shown.
             if (Common.currentMessage != String.Empty)
