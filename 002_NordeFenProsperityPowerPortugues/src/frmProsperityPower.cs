@@ -63,9 +63,6 @@ namespace NordeFen.ProsperityPower.Portuguese
         /// </summary>
         public void StartProgramInStartup()
         {
-            string productName = Application.ProductName;
-            string applicationPath = Application.ExecutablePath;
-
             RegistryKey rk = Registry.CurrentUser.OpenSubKey
                     ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
 
@@ -75,9 +72,6 @@ namespace NordeFen.ProsperityPower.Portuguese
 
         public void RemoveProgramFromStartUp()
         {
-            string productName = Application.ProductName;
-            string applicationPath = Application.ExecutablePath;
-
             RegistryKey rk = Registry.CurrentUser.OpenSubKey
                     ("SOFTWARE\\Microsoft\\Windows\\CurrentVersion\\Run", true);
 
@@ -97,16 +91,16 @@ namespace NordeFen.ProsperityPower.Portuguese
 
             //Get the ini file path and setting which program check
             string inipath = new System.IO.FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName + "//Setting.ini";
-            IniParser cFile = new IniParser(inipath);
+            IniParser ini = new IniParser(inipath);
 
             Common.Messages = new List<string>();
             string rootPath = new System.IO.FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
             DirectoryInfo dirInfo = new DirectoryInfo(rootPath + "//Files");
 
-            DirectoryInfo[] dirInfoes = dirInfo.GetDirectories();
+            DirectoryInfo[] directories = dirInfo.GetDirectories();
             TreeNode rootNode = tvPrograms.Nodes[0];
 
-            foreach (DirectoryInfo folder in dirInfoes.OrderByDescending(C => C.Name))
+            foreach (DirectoryInfo folder in directories.OrderByDescending(C => C.Name))
             {
                 TreeNode childNode = new TreeNode(folder.Name);
                 FileInfo[] fileInfo = folder.GetFiles("*.txt");
@@ -114,8 +108,8 @@ namespace NordeFen.ProsperityPower.Portuguese
                 foreach (FileInfo file in fileInfo)
                 {
                     TreeNode subchildNode = new TreeNode(file.Name.Replace(".txt", string.Empty));
-                    string temp = cFile.GetSetting("PROGRAMMES", file.Name.Replace(".txt", string.Empty));
-                    if (temp == "1")
+                    string checkedFlag = ini.GetSetting("PROGRAMMES", file.Name.Replace(".txt", string.Empty));
+                    if (checkedFlag == "1")
                         subchildNode.Checked = true;
                     childNode.Nodes.Add(subchildNode);
                 }
@@ -123,15 +117,15 @@ namespace NordeFen.ProsperityPower.Portuguese
             }
 
 
-            string fontName = cFile.GetSetting("FONT", "FaceName");
-            string height = cFile.GetSetting("FONT", "Height");
-            string size = cFile.GetSetting("FONT", "Size");
-            string bold = cFile.GetSetting("FONT", "Bold");
-            string underline = cFile.GetSetting("FONT", "Underline");
-            string strikeout = cFile.GetSetting("FONT", "StrikeOut");
-            string italic = cFile.GetSetting("FONT", "Italic");
+            string fontName = ini.GetSetting("FONT", "FaceName");
+            string height = ini.GetSetting("FONT", "Height");
+            string size = ini.GetSetting("FONT", "Size");
+            string bold = ini.GetSetting("FONT", "Bold");
+            string underline = ini.GetSetting("FONT", "Underline");
+            string strikeout = ini.GetSetting("FONT", "StrikeOut");
+            string italic = ini.GetSetting("FONT", "Italic");
 
-            string opacity = cFile.GetSetting("GENERAL", "Opacity");
+            string opacity = ini.GetSetting("GENERAL", "Opacity");
             // A missing or non-numeric Opacity entry makes this throw, and a value outside 0..100
             // is rejected by the TrackBar, so Load fails without a valid value.
             opacitySlider.Value = Convert.ToInt32(opacity);
@@ -155,8 +149,8 @@ namespace NordeFen.ProsperityPower.Portuguese
                 messageFontDialog.Font = Common.messageFont;
             }
 
-            string displayEvery = cFile.GetSetting("GENERAL", "DisplayEvery");
-            string displayFor = cFile.GetSetting("GENERAL", "DisplayFor");
+            string displayEvery = ini.GetSetting("GENERAL", "DisplayEvery");
+            string displayFor = ini.GetSetting("GENERAL", "DisplayFor");
 
             txtDisplayInterval.Text = displayEvery;
             txtDisplayDuration.Text = displayFor;
@@ -211,7 +205,7 @@ namespace NordeFen.ProsperityPower.Portuguese
                     notifyIcon1 = null;
                 }
             }
-            catch (Exception ex)
+            catch (Exception)
             {
 
             }
@@ -246,7 +240,7 @@ namespace NordeFen.ProsperityPower.Portuguese
         private void SaveSetting()
         {
             string inipath = new System.IO.FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName + "//Setting.ini";
-            IniParser cFile = new IniParser(inipath);
+            IniParser ini = new IniParser(inipath);
 
             string rootPath = new System.IO.FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
             TreeNode rootNode = tvPrograms.Nodes[0];
@@ -258,25 +252,25 @@ namespace NordeFen.ProsperityPower.Portuguese
 
                 foreach (TreeNode fileNode in folderNode.Nodes)
                 {
-                    cFile.AddSetting("Programmes", fileNode.Text, Convert.ToInt16(fileNode.Checked).ToString());
+                    ini.AddSetting("Programmes", fileNode.Text, Convert.ToInt16(fileNode.Checked).ToString());
                 }
             }
 
             if (Common.messageFont != null)
             {
-                cFile.AddSetting("Font", "Height", Common.messageFont.Height.ToString());
-                cFile.AddSetting("Font", "Italic", Convert.ToInt16(Common.messageFont.Italic).ToString());
-                cFile.AddSetting("Font", "Underline", Convert.ToInt16(Common.messageFont.Underline).ToString());
-                cFile.AddSetting("Font", "StrikeOut", Convert.ToInt16(Common.messageFont.Strikeout).ToString());
-                cFile.AddSetting("Font", "FaceName", Common.messageFont.Name.ToString());
-                cFile.AddSetting("Font", "Bold", Convert.ToInt16(Common.messageFont.Bold).ToString());
-                cFile.AddSetting("Font", "Size", Common.messageFont.Size.ToString());
+                ini.AddSetting("Font", "Height", Common.messageFont.Height.ToString());
+                ini.AddSetting("Font", "Italic", Convert.ToInt16(Common.messageFont.Italic).ToString());
+                ini.AddSetting("Font", "Underline", Convert.ToInt16(Common.messageFont.Underline).ToString());
+                ini.AddSetting("Font", "StrikeOut", Convert.ToInt16(Common.messageFont.Strikeout).ToString());
+                ini.AddSetting("Font", "FaceName", Common.messageFont.Name);
+                ini.AddSetting("Font", "Bold", Convert.ToInt16(Common.messageFont.Bold).ToString());
+                ini.AddSetting("Font", "Size", Common.messageFont.Size.ToString());
             }
 
-            cFile.AddSetting("GENERAL", "DisplayEvery", txtDisplayInterval.Text);
-            cFile.AddSetting("GENERAL", "DisplayFor", txtDisplayDuration.Text);
-            cFile.AddSetting("GENERAL", "Opacity", opacitySlider.Value.ToString());
-            cFile.SaveSettings();
+            ini.AddSetting("GENERAL", "DisplayEvery", txtDisplayInterval.Text);
+            ini.AddSetting("GENERAL", "DisplayFor", txtDisplayDuration.Text);
+            ini.AddSetting("GENERAL", "Opacity", opacitySlider.Value.ToString());
+            ini.SaveSettings();
         }
 
         /// <summary>
@@ -319,8 +313,6 @@ namespace NordeFen.ProsperityPower.Portuguese
         /// </summary>
         private void tvPrograms_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            TreeNodeCollection nodes = e.Node.Nodes;
-
             if (e.Node.Checked)
             {
                 SelectChildNodes(e.Node);
@@ -346,7 +338,6 @@ namespace NordeFen.ProsperityPower.Portuguese
 
         private void tvPrograms_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            TreeNodeCollection nodes = e.Node.Nodes;
         }
 
         #endregion
@@ -402,8 +393,8 @@ namespace NordeFen.ProsperityPower.Portuguese
                         if (fileNode.Checked)
                         {
                             string filepath = rootPath + "\\Files\\" + folderNode.Text + "\\" + fileNode.Text + ".txt";
-                            MessageEditor messageEditior = new MessageEditor(filepath);
-                            messageEditior.ShowDialog();
+                            MessageEditor messageEditor = new MessageEditor(filepath);
+                            messageEditor.ShowDialog();
                             return;
                         }
                     }
@@ -545,7 +536,7 @@ namespace NordeFen.ProsperityPower.Portuguese
                 // Settings are saved and the Run key updated only after the timers start, so an
                 // exception here leaves messages running but unsaved.
                 SaveSetting();
-                if (chkStartUp.Checked == true)
+                if (chkStartUp.Checked)
                 {
                     StartProgramInStartup();
                 }
@@ -602,8 +593,8 @@ namespace NordeFen.ProsperityPower.Portuguese
 
             // When the label is wider than the working area the range would be negative, so the
             // left edge is pinned to 0 instead.
-            int widthReminder = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
-            if (widthReminder < 0)
+            int freeWidth = System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
+            if (freeWidth < 0)
                 ranWidth = 0;
             else
                 ranWidth = rnd.Next(0, System.Windows.Forms.Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width);
@@ -655,7 +646,7 @@ namespace NordeFen.ProsperityPower.Portuguese
         private void txtDisplayInterval_KeyPress(object sender, KeyPressEventArgs e)
         {
             //the Char.IsDigit determine whether the specified character is classified as a decimal digit
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == 8)
             {
                 e.Handled = false;
             }
@@ -671,7 +662,7 @@ namespace NordeFen.ProsperityPower.Portuguese
         private void txtDisplayDuration_KeyPress(object sender, KeyPressEventArgs e)
         {
             //the Char.IsDigit determine whether the specified character is classified as a decimal digit
-            if (Char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (Char.IsDigit(e.KeyChar) || e.KeyChar == 8)
             {
                 e.Handled = false;
             }
