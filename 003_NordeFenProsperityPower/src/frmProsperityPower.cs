@@ -8,7 +8,6 @@ using Microsoft.Win32;
 using System.IO;
 using System.Reflection;
 using System.Diagnostics;
-using log4net;
 
 namespace NordeFen.ProsperityPower
 {
@@ -293,8 +292,8 @@ namespace NordeFen.ProsperityPower
         private void MessageDurationTimer_Tick(object sender, EventArgs e)
         {
             Random rnd = new Random();
-            int Left;
-            int Top;
+            int left;
+            int top;
             MessageShowTimer.Enabled = true;
             // Unlike the interval, the duration box is used as milliseconds directly: 300 keeps
             // the message up for 300 ms before MessageShowTimer hides it.
@@ -308,18 +307,17 @@ namespace NordeFen.ProsperityPower
             testform.lblMessage.Visible = true;
             testform.lblMessage.Text = Common.currentMessage;
 
-            int width = 0;
-            width = Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
+            int freeWidth = Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width;
             // Random.Next throws when its upper bound is below its lower bound, so a label wider
             // than the working area is pinned to the left edge.
-            if (width < 0)
-                Left = 0;
+            if (freeWidth < 0)
+                left = 0;
             else
-                Left = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width);
+                left = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Width - testform.lblMessage.Width);
 
-            Top = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Height - testform.lblMessage.Height);
+            top = rnd.Next(0, Screen.PrimaryScreen.WorkingArea.Height - testform.lblMessage.Height);
             // The slider runs 0 to 100, and Form.Opacity wants 0.0 to 1.0, so 75 becomes 0.75.
-            testform.Opacity = (double)(opacitySlider.Value * .01);
+            testform.Opacity = opacitySlider.Value * .01;
             // Blank lines from a message file still count as messages. For those the form is not
             // shown, so that tick passes with nothing on screen.
             if (Common.currentMessage != string.Empty)
@@ -329,8 +327,8 @@ namespace NordeFen.ProsperityPower
                 testform.AutoSizeMode = AutoSizeMode.GrowAndShrink;
                 // The position is set after Show, once the form has sized itself to the label.
                 testform.Show();
-                testform.Top = Top;
-                testform.Left = Left;
+                testform.Top = top;
+                testform.Left = left;
             }
         }
 
@@ -524,13 +522,13 @@ namespace NordeFen.ProsperityPower
                 rootNode.Nodes.Add(parentNode);
             }
 
-            string FontFaceName = ini.GetSetting("FONT", "FaceName");
-            string FontHeight = ini.GetSetting("FONT", "Height");
-            string FontSize = ini.GetSetting("FONT", "Size");
-            string FontBold = ini.GetSetting("FONT", "Bold");
-            string FontUnderline = ini.GetSetting("FONT", "Underline");
-            string StrikeOut = ini.GetSetting("FONT", "StrikeOut");
-            string Italic = ini.GetSetting("FONT", "Italic");
+            string fontFaceName = ini.GetSetting("FONT", "FaceName");
+            string fontHeight = ini.GetSetting("FONT", "Height");
+            string fontSize = ini.GetSetting("FONT", "Size");
+            string fontBold = ini.GetSetting("FONT", "Bold");
+            string fontUnderline = ini.GetSetting("FONT", "Underline");
+            string strikeOut = ini.GetSetting("FONT", "StrikeOut");
+            string italic = ini.GetSetting("FONT", "Italic");
 
             string opacity = ini.GetSetting("GENERAL", "Opacity");
             // Convert.ToInt32 returns 0 for a null string, so a missing Opacity key sets the
@@ -539,25 +537,25 @@ namespace NordeFen.ProsperityPower
 
             // The saved font is rebuilt only when both the face name and the size were read.
             // Otherwise Common.messageFont is left as it was.
-            if (FontFaceName != null && FontSize != null)
+            if (fontFaceName != null && fontSize != null)
             {
-                Common.messageFont = new Font(new FontFamily(FontFaceName), float.Parse(FontSize));
+                Common.messageFont = new Font(new FontFamily(fontFaceName), float.Parse(fontSize));
 
-                if (FontBold == "1")
+                if (fontBold == "1")
                 {
                     // Style is XORed onto a font that starts as Regular. Each flag is applied
                     // once, so XOR here just switches it on: Bold then Italic gives Bold | Italic.
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Bold);
                 }
-                if (FontUnderline == "1")
+                if (fontUnderline == "1")
                 {
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Underline);
                 }
-                if (StrikeOut == "1")
+                if (strikeOut == "1")
                 {
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Strikeout);
                 }
-                if (Italic == "1")
+                if (italic == "1")
                 {
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Italic);
                 }
@@ -579,11 +577,11 @@ namespace NordeFen.ProsperityPower
         public void ReadMessageFromFile()
         {
             Common.Messages = new List<string>();
-            string RootFolder = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
+            string rootFolder = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
             TreeNode rootNode = tvPrograms.Nodes[0];
             foreach (TreeNode node in (rootNode.Nodes))
             {
-                DirectoryInfo dir = new DirectoryInfo(RootFolder + "\\Files\\" + node.Text);
+                DirectoryInfo dir = new DirectoryInfo(rootFolder + "\\Files\\" + node.Text);
                 var files = dir.GetFiles("*.txt");
                 foreach (TreeNode fileNode in (node.Nodes))
                 {
@@ -679,7 +677,7 @@ namespace NordeFen.ProsperityPower
                 ini.AddSetting("Font", "Italic", Convert.ToInt16(Common.messageFont.Italic).ToString());
                 ini.AddSetting("Font", "Underline", Convert.ToInt16(Common.messageFont.Underline).ToString());
                 ini.AddSetting("Font", "StrikeOut", Convert.ToInt16(Common.messageFont.Strikeout).ToString());
-                ini.AddSetting("Font", "FaceName", Common.messageFont.Name.ToString());
+                ini.AddSetting("Font", "FaceName", Common.messageFont.Name);
                 ini.AddSetting("Font", "Bold", Convert.ToInt16(Common.messageFont.Bold).ToString());
                 ini.AddSetting("Font", "Size", Common.messageFont.Size.ToString());
             }
