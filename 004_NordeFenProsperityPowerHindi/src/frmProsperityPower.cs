@@ -76,9 +76,9 @@ namespace NordeFen.ProsperityPower.Hindi
         public void StartProgramInStartup()
         {
             //Name of application
-            string _ApplicationName = Application.ProductName;
+            string applicationName = Application.ProductName;
             //Full path of the application
-            string _ApplicationPath = Application.ExecutablePath;
+            string applicationPath = Application.ExecutablePath;
 
             // The current-user Run key launches the program at logon. The value is the quoted
             // executable path, so paths containing spaces still start.
@@ -86,7 +86,7 @@ namespace NordeFen.ProsperityPower.Hindi
 
             // ProductName is the value name, and RemoveProgramFromStartUp deletes the entry by
             // that same name.
-            startupRegistry.SetValue(_ApplicationName, "\"" + _ApplicationPath + "\"");
+            startupRegistry.SetValue(applicationName, "\"" + applicationPath + "\"");
 
             startupRegistry.Close();
         }
@@ -98,15 +98,13 @@ namespace NordeFen.ProsperityPower.Hindi
         public void RemoveProgramFromStartUp()
         {
             //Name of application
-            string _ApplicationName = Application.ProductName;
-            //Full path of the application
-            string _ApplicationPath = Application.ExecutablePath;
+            string applicationName = Application.ProductName;
 
             RegistryKey startupRegistry = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
 
             // Passing false means no exception is thrown when the value is absent, so removal can
             // be called whether or not startup was set.
-            startupRegistry.DeleteValue(_ApplicationName, false);
+            startupRegistry.DeleteValue(applicationName, false);
 
             startupRegistry.Close();
         }
@@ -120,13 +118,10 @@ namespace NordeFen.ProsperityPower.Hindi
             tvPrograms.Nodes.Clear();
             tvPrograms.Nodes.Add("Prosperity Power");
 
-            string _settingsFilePath;
-            string _FullPath;
-            _FullPath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
             // Windows accepts the doubled slash as a single separator, so this resolves to
             // Setting.ini next to the executable.
-            _settingsFilePath = _FullPath + "//Setting.ini";
-            var parser = new IniParser(_settingsFilePath);
+            string settingsFilePath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName + "//Setting.ini";
+            var parser = new IniParser(settingsFilePath);
 
             // Messages are reset here, so rebinding the tree also drops any messages read earlier.
             Common.Messages = new List<string>();
@@ -138,14 +133,14 @@ namespace NordeFen.ProsperityPower.Hindi
             // node. Files sitting directly in Files are not listed.
             var fileDirectory = new DirectoryInfo(currentPath + "//Files");
 
-            var myDirectoryArr = fileDirectory.GetDirectories();
+            var directories = fileDirectory.GetDirectories();
             // Program folders are listed in descending name order. ReadMessageFromFile and
             // SaveSetting walk the tree in this same order.
-            foreach (var myDir in myDirectoryArr.OrderByDescending(C => C.Name))
+            foreach (var directory in directories.OrderByDescending(C => C.Name))
             {
 
-                TreeNode folderNode = new TreeNode(myDir.Name);
-                var files = myDir.GetFiles("*.txt");
+                TreeNode folderNode = new TreeNode(directory.Name);
+                var files = directory.GetFiles("*.txt");
 
                 foreach (var file in files)
                 {
@@ -164,45 +159,45 @@ namespace NordeFen.ProsperityPower.Hindi
 
 
             //Read Font information
-            string FaceName = parser.GetSetting("FONT", "FaceName");
-            string Height = parser.GetSetting("FONT", "Height");
-            string Size = parser.GetSetting("FONT", "Size");
-            string Bold = parser.GetSetting("FONT", "Bold");
-            string Underline = parser.GetSetting("FONT", "Underline");
-            string StrikeOut = parser.GetSetting("FONT", "StrikeOut");
-            string Italic = parser.GetSetting("FONT", "Italic");
+            string faceName = parser.GetSetting("FONT", "FaceName");
+            string height = parser.GetSetting("FONT", "Height");
+            string size = parser.GetSetting("FONT", "Size");
+            string bold = parser.GetSetting("FONT", "Bold");
+            string underline = parser.GetSetting("FONT", "Underline");
+            string strikeOut = parser.GetSetting("FONT", "StrikeOut");
+            string italic = parser.GetSetting("FONT", "Italic");
 
             //Read General information
-            string Opacity = parser.GetSetting("GENERAL", "Opacity");
+            string opacity = parser.GetSetting("GENERAL", "Opacity");
             // Convert.ToInt32 returns 0 for a null string, so a missing Opacity entry sets the
             // slider to 0. A stored value outside the slider's 0..100 range makes the TrackBar
             // throw.
-            opacitySlider.Value = Convert.ToInt32(Opacity);
+            opacitySlider.Value = Convert.ToInt32(opacity);
             //bind Font
 
-            if (FaceName != null && Size != null)
+            if (faceName != null && size != null)
             {
 
                 // The font is built with the default regular style, so each XOR below sets its
                 // style bit, and every flag stored as "1" adds that style.
-                Common.messageFont = new Font(new FontFamily(FaceName), float.Parse(Size));
+                Common.messageFont = new Font(new FontFamily(faceName), float.Parse(size));
 
-                if (Bold == "1")
+                if (bold == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Bold);
-                if (Underline == "1")
+                if (underline == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Underline);
-                if (StrikeOut == "1")
+                if (strikeOut == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Strikeout);
-                if (Italic == "1")
+                if (italic == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Italic);
                 messageFontDialog.Font = Common.messageFont;
             }
 
-            string DisplayEvery = parser.GetSetting("GENERAL", "DisplayEvery");
-            string DisplayFor = parser.GetSetting("GENERAL", "DisplayFor");
+            string displayEvery = parser.GetSetting("GENERAL", "DisplayEvery");
+            string displayFor = parser.GetSetting("GENERAL", "DisplayFor");
 
-            txtDisplayInterval.Text = DisplayEvery;
-            txtDisplayDuration.Text = DisplayFor;
+            txtDisplayInterval.Text = displayEvery;
+            txtDisplayDuration.Text = displayFor;
 
         }
 
@@ -227,7 +222,7 @@ namespace NordeFen.ProsperityPower.Hindi
                         // InvalidOperationException if the file has gone since the tree was bound.
                         var filePath = files.Where(f => f.Name == fileNode.Text + ".txt").First().FullName;
 
-                        #region Read Messges from file and bind to Array list
+                        #region Read messages from file into the list
                         // Encoding.Default is the system ANSI code page, so message files must be
                         // saved in that encoding to read back correctly.
                         using (var sr = new StreamReader(filePath, Encoding.Default))
@@ -300,11 +295,8 @@ namespace NordeFen.ProsperityPower.Hindi
         private void SaveSetting()
         {
             //Saves Setting 
-            string _settingsFilePath;
-            string _FullPath;
-            _FullPath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
-            _settingsFilePath = _FullPath + "//Setting.ini";
-            var parser = new IniParser(_settingsFilePath);
+            string settingsFilePath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName + "//Setting.ini";
+            var parser = new IniParser(settingsFilePath);
 
             //Save Program setting
             #region Program settings
@@ -336,7 +328,7 @@ namespace NordeFen.ProsperityPower.Hindi
                 parser.AddSetting("Font", "Italic", (Convert.ToInt16(Common.messageFont.Italic)).ToString());
                 parser.AddSetting("Font", "Underline", (Convert.ToInt16(Common.messageFont.Underline)).ToString());
                 parser.AddSetting("Font", "StrikeOut", (Convert.ToInt16(Common.messageFont.Strikeout)).ToString());
-                parser.AddSetting("Font", "FaceName", Common.messageFont.Name.ToString());
+                parser.AddSetting("Font", "FaceName", Common.messageFont.Name);
                 parser.AddSetting("Font", "Bold", (Convert.ToInt16(Common.messageFont.Bold)).ToString());
                 // Size is written with the current culture's decimal separator, and BindFiles
                 // parses it with float.Parse under the same culture.
@@ -391,20 +383,18 @@ namespace NordeFen.ProsperityPower.Hindi
         /// </summary>
         private void tvPrograms_NodeMouseClick(object sender, TreeNodeMouseClickEventArgs e)
         {
-            TreeNodeCollection objChild = e.Node.Nodes;
-
             if (e.Node.Checked)
             {
                 SelectChildNodes(e.Node);
                 if (e.Node.Parent != null)
                 {
-                    bool SelectAll = true;
+                    bool allChecked = true;
                     foreach (TreeNode pNode in e.Node.Parent.Nodes)
                     {
                         if (!pNode.Checked)
-                            SelectAll = false;
+                            allChecked = false;
                     }
-                    if (SelectAll)
+                    if (allChecked)
                         e.Node.Parent.Checked = true;
                 }
             }
@@ -418,7 +408,6 @@ namespace NordeFen.ProsperityPower.Hindi
 
         private void tvPrograms_AfterSelect(object sender, TreeViewEventArgs e)
         {
-            TreeNodeCollection objChild = e.Node.Nodes;
         }
 
 
@@ -530,8 +519,8 @@ namespace NordeFen.ProsperityPower.Hindi
                             if (fileNode.Checked)
                             {
                                 string file = currentPath + "\\Files\\" + folderNode.Text + "\\" + fileNode.Text + ".txt";
-                                bool IsLocked = IsFileLocked(new FileInfo(file));
-                                if (!IsLocked)
+                                bool isLocked = IsFileLocked(new FileInfo(file));
+                                if (!isLocked)
                                     File.Delete(file);
                                 else
                                     MessageBox.Show("प्रयोग में है जो फ़ाइल को नष्ट नहीं किया जा सकता");
@@ -568,11 +557,10 @@ namespace NordeFen.ProsperityPower.Hindi
         private void btnHelp_Click(object sender, EventArgs e)
         {
 
-            string FullPath;
-            FullPath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
-            FullPath += @"//Help//Help.chm";
+            string fullPath = new FileInfo(Assembly.GetEntryAssembly().Location).Directory.FullName;
+            fullPath += @"//Help//Help.chm";
 
-            Help.ShowHelp(this, FullPath);
+            Help.ShowHelp(this, fullPath);
         }
 
         private void btnPreview_Click(object sender, EventArgs e)
@@ -589,11 +577,11 @@ namespace NordeFen.ProsperityPower.Hindi
 
             lblPreview.Visible = true;
             lblPreview.Text = Common.currentMessage;
-            int formSize = grpPreview.Width;
-            int lblSize = lblPreview.Width;
+            int groupBoxWidth = grpPreview.Width;
+            int labelWidth = lblPreview.Width;
             // Centers the preview inside its group box. With the default 443-pixel box and an
             // 84-pixel label, Left = (443 - 84) / 2 = 179.
-            int labelPosition = (formSize - lblSize) / 2;
+            int labelPosition = (groupBoxWidth - labelWidth) / 2;
 
             lblPreview.Left = labelPosition;
 
@@ -741,7 +729,7 @@ namespace NordeFen.ProsperityPower.Hindi
         {
             // Character 8 is backspace, allowed so the user can correct the box. Pasted text
             // bypasses this key filter.
-            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (char.IsDigit(e.KeyChar) || e.KeyChar == 8)
             {
                 e.Handled = false;
             }
@@ -753,7 +741,7 @@ namespace NordeFen.ProsperityPower.Hindi
 
         private void txtDisplayDuration_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (char.IsDigit(e.KeyChar) || e.KeyChar == (char)8)
+            if (char.IsDigit(e.KeyChar) || e.KeyChar == 8)
             {
                 e.Handled = false;
             }
