@@ -111,7 +111,6 @@ namespace NordeFen.ProsperityPower.French
             }
             //for font reading
             var faceName = ini.GetSetting("FONT", "FaceName");
-            var height = ini.GetSetting("FONT", "Height");
             var size = ini.GetSetting("FONT", "Size");
             var bold = ini.GetSetting("FONT", "Bold");
             var underLine = ini.GetSetting("FONT", "Underline");

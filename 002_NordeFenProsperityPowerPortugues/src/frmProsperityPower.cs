@@ -118,7 +118,6 @@ namespace NordeFen.ProsperityPower.Portuguese
 
 
             string fontName = ini.GetSetting("FONT", "FaceName");
-            string height = ini.GetSetting("FONT", "Height");
             string size = ini.GetSetting("FONT", "Size");
             string bold = ini.GetSetting("FONT", "Bold");
             string underline = ini.GetSetting("FONT", "Underline");

@@ -523,7 +523,6 @@ namespace NordeFen.ProsperityPower
             }
 
             string fontFaceName = ini.GetSetting("FONT", "FaceName");
-            string fontHeight = ini.GetSetting("FONT", "Height");
             string fontSize = ini.GetSetting("FONT", "Size");
             string fontBold = ini.GetSetting("FONT", "Bold");
             string fontUnderline = ini.GetSetting("FONT", "Underline");

@@ -160,7 +160,6 @@ namespace NordeFen.ProsperityPower.Hindi
 
             //Read Font information
             string faceName = parser.GetSetting("FONT", "FaceName");
-            string height = parser.GetSetting("FONT", "Height");
             string size = parser.GetSetting("FONT", "Size");
             string bold = parser.GetSetting("FONT", "Bold");
             string underline = parser.GetSetting("FONT", "Underline");
