@@ -54,10 +54,10 @@ namespace NordeFen.ProsperityPower.French
         public void StartProgramInStartup()
         {
             string appName = Application.ProductName;
-            string AppPath = Application.ExecutablePath;
-            RegistryKey Key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
-            Key.SetValue(appName, "\"" + AppPath + "\"");
-            Key.Close();
+            string appPath = Application.ExecutablePath;
+            RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            registryKey.SetValue(appName, "\"" + appPath + "\"");
+            registryKey.Close();
         }
         /// <summary>
         /// remove from windows start up
@@ -65,9 +65,9 @@ namespace NordeFen.ProsperityPower.French
         public void RemoveProgramFromStartUp()
         {
             string appName = Application.ProductName;
-            RegistryKey Key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
-            Key.DeleteValue(appName, false);
-            Key.Close();
+            RegistryKey registryKey = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\Microsoft\Windows\CurrentVersion\Run", true);
+            registryKey.DeleteValue(appName, false);
+            registryKey.Close();
         }
         #endregion constructor ends
 
@@ -113,9 +113,9 @@ namespace NordeFen.ProsperityPower.French
             var faceName = ini.GetSetting("FONT", "FaceName");
             var size = ini.GetSetting("FONT", "Size");
             var bold = ini.GetSetting("FONT", "Bold");
-            var underLine = ini.GetSetting("FONT", "Underline");
+            var underline = ini.GetSetting("FONT", "Underline");
             var strikeout = ini.GetSetting("FONT", "StrikeOut");
-            var Italic = ini.GetSetting("FONT", "Italic");
+            var italic = ini.GetSetting("FONT", "Italic");
             //for opacity reading
             var opacity = ini.GetSetting("GENERAL", "Opacity");
             // Convert.ToInt32 returns 0 for a null string, so a missing Opacity key sets the
@@ -129,11 +129,11 @@ namespace NordeFen.ProsperityPower.French
                 Common.messageFont = new Font(new FontFamily(faceName), float.Parse(size));
                 if (bold == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Bold);
-                if (underLine == "1")
+                if (underline == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Underline);
                 if (strikeout == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Strikeout);
-                if (Italic == "1")
+                if (italic == "1")
                     Common.messageFont = new Font(Common.messageFont, Common.messageFont.Style ^ FontStyle.Italic);
                 messageFontDialog.Font = Common.messageFont;
             }
